@@ -9,9 +9,9 @@ namespace FFMmodel
 
     /// <summary>
     /// Adds group, controller number, meter ID and record date/time fields to the inherited
-    /// FFMuploadModel members.
+    /// FFMuploadModel1 members.
     /// </summary>
-    public class FFMconfigModel : FFMuploadModel
+    public class FFMconfigModel : FFMuploadModel1
     {
         public string Group { get; set; }
         public string CtrlNr { get; set; }
