@@ -9,9 +9,9 @@ namespace FFMmodel
 
     /// <summary>
     /// Adds group, controller number, meter ID and record date/time fields to the inherited
-    /// FFMuploadModel1 members.
+    /// FFMuploadModel members.
     /// </summary>
-    public class FFMconfigModel : FFMuploadModel1
+    public class FFMconfigModel : FFMuploadModel
     {
         public string Group { get; set; }
         public string CtrlNr { get; set; }

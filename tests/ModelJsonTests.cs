@@ -31,7 +31,7 @@ namespace FFMmodel.Tests
         public void ConfigEntryWrittenAsUploadRecordCarriesOnlyTheUploadFields()
         {
             var meter = JsonSerializer.Deserialize<FFMconfigModel>(Meter(1));
-            var upload = JsonDocument.Parse(JsonSerializer.Serialize<FFMuploadModel1>(meter)).RootElement.EnumerateObject();
+            var upload = JsonDocument.Parse(JsonSerializer.Serialize<FFMuploadModel>(meter)).RootElement.EnumerateObject();
             Assert.Equal(new[] { "site", "plant", "meterId", "building", "reading", "evt_dt" }, upload.Select(p => p.Name));
             Assert.All(upload, p => Assert.Equal(p.Name + 1, p.Value.GetString()));
         }

@@ -1,6 +1,6 @@
 namespace FFMmodel
 {
-    public class FFMuploadModel1
+    public class FFMuploadModel
     {
         public string site { get; set; }
         public string plant { get; set; }
